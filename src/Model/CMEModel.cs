@@ -1,0 +1,6 @@
+namespace CME.Model
+{
+    public class CMEModel
+    {
+    }
+}
