@@ -10,11 +10,11 @@ namespace CME.Controllers
     [ApiController]
     public class UserProfileController : ControllerBase
     {
-        private readonly IUserProfileService _userService;
+        private readonly IUserProfileService _userProfileService;
 
-        public UserProfileController(IUserProfileService userRepository)
+        public UserProfileController(IUserProfileService userProfileService)
         {
-            _userService = userRepository;
+            _userProfileService = userProfileService;
         }
 
         [HttpGet("users/getuserprofile/{id}")]
@@ -22,7 +22,7 @@ namespace CME.Controllers
         {
             try
             {
-                var userProfile = await _userService.GetUserProfileById(id);
+                var userProfile = await _userProfileService.GetUserProfileById(id);
                 if (userProfile != null)
                 {
                     return Ok(userProfile);
@@ -42,7 +42,7 @@ namespace CME.Controllers
         {
             try
             {
-                var isUpdated = await _userService.UpdateUserProfile(id, updatedProfile);
+                var isUpdated = await _userProfileService.UpdateUserProfile(id, updatedProfile);
                 if (isUpdated)
                 {
                     return Ok("User profile updated successfully.");
